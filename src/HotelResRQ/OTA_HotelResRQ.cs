@@ -92,9 +92,7 @@ namespace HotelResRQ
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 	public class UniqueIDCollection : System.Collections.ArrayList {
 		public UniqueID Add(UniqueID obj) {
-			// The cast is redundant since obj is already a UniqueID; behaviour matches the other
-			// collections.
-			base.Add((UniqueID)obj);
+			base.Add(obj);
 			return obj;
 		}
 
@@ -118,7 +116,7 @@ namespace HotelResRQ
 				return (UniqueID)base[index];
 			}
 			set {
-				base[index] = (UniqueID)value;
+				base[index] = value;
 			}
 		}
 	}
@@ -363,7 +361,7 @@ namespace HotelResRQ
 		/// </summary>
 		/// <param name="obj"></param>
 		public void Remove(object obj) {
-			((System.Collections.ArrayList)HotelReservationsCollection).Remove(obj);
+			HotelReservationsCollection.Remove(obj);
 		}
 
 		/// <summary>
