@@ -374,7 +374,7 @@ namespace HotelResRQ
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Advanced)]
 		public System.String __Version;
 		/// <summary>
-		/// Typed as ErrorsCollection while the element Type is Errors; neither is shown here, and
+		/// Typed as ErrorsCollection while the element Type is Errors; both are in Errors.cs, and
 		/// this file also defines a separate ErrorCollection.
 		/// </summary>
 		[System.Xml.Serialization.XmlElementAttribute(ElementName="Errors", IsNullable=false, Type=typeof(Errors), Form=System.Xml.Schema.XmlSchemaForm.Qualified, Namespace="http://www.opentravel.org/OTA/2003/05")]

@@ -67,7 +67,7 @@ namespace alvoRia
 		/// </summary>
 		public string ID
 		{
-			// Nothing here enforces the 16-character limit noted below; a longer value is stored
+			// Nothing here enforces the 16-character limit noted above; a longer value is stored
 			// as given.
 			get
 			{
